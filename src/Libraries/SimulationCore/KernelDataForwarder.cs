@@ -1,3 +1,4 @@
+using torneTec.Veos.Contracts.DataContracts;
 using torneTec.Veos.Libraries.SimulationCore.DataContracts;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
 
@@ -18,7 +19,7 @@ public sealed class KernelDataForwarder
     /// The first parameter of the function is the target file name, the second parameter is the application ID, and the
     /// third is the file type.
     /// </remarks>
-    public Func<string, uint, PhysicalFileKind, string>? PhysicalFilePathRequested { get; set; }
+    public Func<string, uint, PhysicalFilePathKind, string>? PhysicalFilePathRequested { get; set; }
 
     /// <summary>
     /// Gets a value indicating whether a shutdown has been requested.
@@ -113,7 +114,7 @@ public sealed class KernelDataForwarder
     /// The requested file path. If no <see cref="PhysicalFilePathRequested"/> has been set, <c>string.Empty</c> will be
     /// returned.
     /// </returns>
-    public string GetPhysicalFilePath(string targetFileName, uint applicationId, PhysicalFileKind fileType)
+    public string GetPhysicalFilePath(string targetFileName, uint applicationId, PhysicalFilePathKind fileType)
     {
         return this.PhysicalFilePathRequested?.Invoke(targetFileName, applicationId, fileType) ?? string.Empty;
     }

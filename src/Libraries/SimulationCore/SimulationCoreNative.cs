@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using torneTec.Veos.Contracts.DataContracts;
-using torneTec.Veos.Libraries.DataContracts;
 using torneTec.Veos.Libraries.SimulationCore.DataContracts;
 using Google.Protobuf;
 
@@ -13,6 +12,10 @@ namespace torneTec.Veos.Libraries.SimulationCore;
   Justification = "")]
 public static class SimulationCoreNative
 {
+  // Kept in static fields so the garbage collector cannot collect them while the native core holds the callbacks.
+  private static readonly unsafe SubmitLogMessageCallback SubmitLogMessageCb = SubmitLogMessageWrapper;
+  private static readonly LogFileCreatedCallback LogFileCreatedCb = LogFileCreatedWrapper;
+
   /// <summary>
   /// initializes the native simulation environment
   /// </summary>
@@ -22,7 +25,7 @@ public static class SimulationCoreNative
     {
       // The native core gets both managed callbacks here; a false return means it could not start,
       // and that is surfaced as an exception rather than ignored.
-      if (!DsVeosSimulationCore.SimulationCoreNative_Initialize(SubmitLogMessageWrapper, LogFileCreatedWrapper))
+      if (!DsVeosSimulationCore.SimulationCoreNative_Initialize(SubmitLogMessageCb, LogFileCreatedCb))
       {
         throw new InvalidOperationException("Failed to initialize SimulationCoreNative.");
       }

@@ -56,6 +56,17 @@ public sealed class StateMachine<TState, TTransition>
   private bool SkipLockOperation;
 
   /// <summary>
+  /// Initializes a new instance of the <see cref="StateMachine{TState, TTransition}"/> class.
+  /// </summary>
+  /// <param name="initialState">the state the machine starts in.</param>
+  public StateMachine(TState initialState)
+  {
+    configurations = new Dictionary<TState, Configuration>();
+    lockStateChange = new object();
+    CurrentState = initialState;
+  }
+
+  /// <summary>
   /// Gets the current <see cref="TState" />
   /// </summary>
   public TState CurrentState { get; private set; }
@@ -591,7 +602,7 @@ public sealed class StateMachine<TState, TTransition>
   /// <summary>
   /// Defines methods which should be public for the configuration of a transition.
   /// </summary>
-  public interface ITransitionConfiguration
+  public interface ITransitionConfiguration : IStateConfiguration
   {
     /// <summary>
     /// Configures the state machine to go to the specified state.

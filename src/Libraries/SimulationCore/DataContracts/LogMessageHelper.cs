@@ -45,8 +45,8 @@ public static class LogMessageHelper
       ModuleName = logMessage.ModuleName,
       MainModuleNumber = logMessage.MainModuleNumber,
       SubModuleNumber = logMessage.SubModuleNumber,
-      DialogFormat = logMessage.DialogFormat,
-      Severity = logMessage.Severity,
+      DialogFormat = (LibDialogFormat)logMessage.DialogFormat,
+      Severity = (LibSeverity)logMessage.Severity,
       MessageCode = logMessage.MessageCode,
     };
     // Null parameters are skipped, not added as empty entries.
@@ -79,7 +79,7 @@ public static class LogMessageHelper
       return null;
     }
 
-    var veosParam = new VeosCore.MessageHandling.VeosMessageParameter { ParameterType = param.ParameterType, Value = param.Value };
+    var veosParam = new VeosCore.MessageHandling.VeosMessageParameter { ParameterType = (LibParamType)param.ParameterType, Value = param.Value };
     // An empty link value leaves LinkValue at its default.
     if (param.LinkValue.Length > 0)
     {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using torneTec.Veos.Contracts.DataContracts;
+using torneTec.Veos.Contracts.VeosKernel;
 using torneTec.Veos.Libraries.SimulationCore.Timers;
 
 namespace torneTec.Veos.Libraries.SimulationCore.DataContracts;
@@ -150,9 +151,9 @@ public class SimulationProcess
   public required SimulationTime StepTime { get; init; }
 
   /// <summary>
-  /// Gets the <see cref="SimulationProcessKind" />.
+  /// Gets the <see cref="ApplicationProcessType" />.
   /// </summary>
-  public required SimulationProcessKind Kind { get; init; }
+  public required ApplicationProcessType Kind { get; init; }
 
   /// <summary>
   /// Gets the <see cref="SimulationProcessFeature" />s.

@@ -34,6 +34,18 @@ public sealed class GlobalSimulationData : IDisposable
   private readonly SharedMemory sharedMemory;
 
   /// <summary>
+  /// Initializes a new instance of the <see cref="GlobalSimulationData"/> class and creates or opens the shared memory
+  /// of the simulation data.
+  /// </summary>
+  public unsafe GlobalSimulationData()
+  {
+    sharedMemory = SharedMemory.CreateOrOpen(SharedMemoryName,
+      sizeof(ShmGlobalSimulationData) + (MaxSimulationTimePairCount * sizeof(ShmSimulationTimePair)));
+    simulationData = (ShmGlobalSimulationData*)sharedMemory.Address;
+    simulationTimePairs = &simulationData->GlobalSimulationTime;
+  }
+
+  /// <summary>
   /// Gets or sets the current global simulation time.
   /// </summary>
   public unsafe SimulationTime GlobalSimulationTime
@@ -58,6 +70,8 @@ public sealed class GlobalSimulationData : IDisposable
   /// </summary>
   internal unsafe IEnumerable<ShmSimulationTimePair> SimulationTimePairs => Enumerable.Range(0, simulationData->SimulationTimePairCount)
     .Select(idx => simulationTimePairs[idx]);
+
+  internal unsafe ref ShmSimulationTimePair GetSimulationTimePair(int index) => ref simulationTimePairs[index];
 
   /// <inheritdoc />
   public unsafe void Dispose()

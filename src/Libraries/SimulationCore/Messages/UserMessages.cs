@@ -12,7 +12,7 @@ internal abstract class SimulationCoreMessage : VeosBaseMessage
         // MessageCode.
         MainModuleNumber = 99;
         SubModuleNumber = 210;
-        DialogFormat = DialogFormat.OverviewListing;
+        DialogFormat = DialogFormat.LogView;
     }
 }
 
