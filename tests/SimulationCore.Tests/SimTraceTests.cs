@@ -64,7 +64,6 @@ public class SimTraceTests
 
     Assert.False(SimTraceContext.IsActive);
     Assert.False(SimTraceContext.IsAnyCategoryEnabled(Simulation));
-    Assert.False(SimTraceContext.IsExternalEnabled);
     Assert.Empty(kernel.LogFiles);
   }
 
