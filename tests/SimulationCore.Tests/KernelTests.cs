@@ -2,8 +2,8 @@ using System.Reflection;
 using torneTec.Veos.Contracts.DataContracts;
 using torneTec.Veos.Libraries.SimulationCore;
 using torneTec.Veos.Libraries.VeosCore.Exceptions;
-using torneTec.Veos.Libraries.VeosCore.Logging;
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
+using torneTec.Veos.Simulator.SharedDataDefinitions;
 
 namespace SimulationCore.Tests;
 
@@ -68,7 +68,7 @@ public class KernelTests
     LogHelper.Log("Kernel", new OperationCanceledException(), "loading the model");
     LogHelper.Log("Kernel", new AggregateException(new IOException($"disk {id}"), new OperationCanceledException()), "Saving");
 
-    var log = File.ReadAllText(LogFile.Default.FilePath);
+    var log = File.ReadAllText(SharedVeosEnvironment.GetLogFilePath(AppDomain.CurrentDomain.FriendlyName + ".log"));
     Assert.Contains($"[Error] Kernel: Exception occurred during loading the model: known {id}", log);
     Assert.Contains($"[Error] Kernel: Unexpected exception occurred during saving: System.IO.IOException: disk {id}", log);
     Assert.Equal([3, 2, 3], kernel.Codes);

@@ -20,13 +20,13 @@ public class ProcessTests
 
   private static LogFile CreateLogFile() => new(Path.Combine(TestEnvironment.CreateTempDirectory(), "process.log"));
 
-  private static string WaitForLog(LogFile logFile, string text)
+  private static string WaitForLog(string path, string text)
   {
     var content = string.Empty;
     for (var i = 0; i < 100 && !content.Contains(text); i++)
     {
       Thread.Sleep(50);
-      content = File.Exists(logFile.FilePath) ? File.ReadAllText(logFile.FilePath) : string.Empty;
+      content = File.Exists(path) ? File.ReadAllText(path) : string.Empty;
     }
 
     return content;
@@ -40,10 +40,10 @@ public class ProcessTests
     globalData.GlobalSimulationTime = SimulationTime.FromSeconds(1.5);
     using var loadDataMemory = SharedMemory.CreateOrOpen("SimulationCoreExample.TestApp.LoadData", 0);
     loadDataMemory.SerializeData(new LoadData { ProcessName = "TestApp" });
-    var logFile = CreateLogFile();
+    var logPath = Path.Combine(TestEnvironment.CreateTempDirectory(), "host.log");
 
     using var process = SimulatorProcessFactory.Instance.CreateHostProcess(
-      Module, BinDirectory, "SimulationCoreExample", "TestApp", CrashBehavior.ShowDebuggingMessage, logFile);
+      Module, BinDirectory, "SimulationCoreExample", "TestApp", CrashBehavior.ShowDebuggingMessage, new LogFile(logPath));
     process.BeginStart();
     process.EndStart(Timeout, CancellationToken.None);
     Assert.NotEqual(0, process.ProcessId);
@@ -52,7 +52,7 @@ public class ProcessTests
 
     Assert.Equal([4, 7], kernel.Codes);
     Assert.All(kernel.Messages, m => Assert.Equal("SimulationCoreExample for TestApp", m.Parameters[0].Value));
-    var log = WaitForLog(logFile, "TestApp: stopped");
+    var log = WaitForLog(logPath, "TestApp: stopped");
     Assert.Contains("[Info] SimulationCoreExample for TestApp: TestApp: global simulation time 1.5 s", log);
     Assert.Contains("\"processName\": \"TestApp\"", log);
   }

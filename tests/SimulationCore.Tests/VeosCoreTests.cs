@@ -8,13 +8,14 @@ public class VeosCoreTests
   [Fact]
   public void LogFile_AppendsLinesWithLevelAndModule()
   {
-    var logFile = new LogFile(Path.Combine(TestEnvironment.CreateTempDirectory(), "a.log"));
+    var path = Path.Combine(TestEnvironment.CreateTempDirectory(), "a.log");
+    var logFile = new LogFile(path);
 
     Parallel.For(0, 20, i => logFile.Info("Bus", $"line {i}"));
     logFile.Error("Xcp", "failed");
     logFile.Trace("Rtt", "step");
 
-    var lines = File.ReadAllLines(logFile.FilePath);
+    var lines = File.ReadAllLines(path);
     Assert.Equal(22, lines.Length);
     Assert.Equal(20, lines.Count(l => l.Contains("[Info] Bus: line ")));
     Assert.EndsWith("[Error] Xcp: failed", lines[20]);

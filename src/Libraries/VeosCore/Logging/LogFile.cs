@@ -8,6 +8,7 @@ namespace torneTec.Veos.Libraries.VeosCore.Logging;
 public sealed class LogFile
 {
   private readonly object writeLock = new();
+  private readonly string filePath;
 
   /// <summary>
   /// Initializes a new instance of the <see cref="LogFile"/> class.
@@ -15,18 +16,13 @@ public sealed class LogFile
   /// <param name="filePath">The path of the log file.</param>
   public LogFile(string filePath)
   {
-    FilePath = filePath;
+    this.filePath = filePath;
   }
 
   /// <summary>
   /// Gets the log file of the current process in the shared log directory.
   /// </summary>
   public static LogFile Default { get; } = new(SharedVeosEnvironment.GetLogFilePath(AppDomain.CurrentDomain.FriendlyName + ".log"));
-
-  /// <summary>
-  /// Gets the path of the log file.
-  /// </summary>
-  public string FilePath { get; }
 
   /// <summary>
   /// Appends an error.
@@ -54,7 +50,7 @@ public sealed class LogFile
     var line = $"{DateTime.Now:yyyy-MM-dd HH:mm:ss.fff} [{level}] {moduleName}: {text}{Environment.NewLine}";
     lock (writeLock)
     {
-      File.AppendAllText(FilePath, line);
+      File.AppendAllText(filePath, line);
     }
   }
 }
