@@ -4,10 +4,14 @@
  * it exports the same functions and does their work with POSIX means:
  * - shared memory: shm_open of "/" + name and mmap;
  * - named auto-reset events and mutexes: named POSIX semaphores;
+ * - a named object lives while a live process holds a handle to it: each handle keeps a lock on a companion file
+ *   "/dev/shm/[sem.]<name>.lock", the last handle closed removes object and companion, and an opener that finds no
+ *   live holder (all of them ended, also by a crash) removes what they left and gets a fresh object;
  * - SimTrace: a Chrome trace-event JSON file per server; enabled categories are the bit mask in
  *   VEOS_SIMTRACE_CATEGORIES (unset: none), external events are enabled by VEOS_SIMTRACE_EXTERNAL=1;
  * - log forwarding: its own messages go to the managed side as serialized LogMessage contracts.
  */
+#define _GNU_SOURCE
 #include <errno.h>
 #include <fcntl.h>
 #include <limits.h>
@@ -117,44 +121,148 @@ static int make_name(char* out, size_t size, const char* name)
   return snprintf(out, size, "/%s", name) < (int)size;
 }
 
+/* ---- named objects ---- */
+
+/* A name held by one handle: each handle keeps a read lock (an open file description lock, which the system drops
+ * when the process ends) on the companion file of its object. */
+typedef struct
+{
+  char name[NAME_MAX + 2];
+  char companion[PATH_MAX];
+  int lockFd;
+  int (*unlinkObject)(const char* name);
+} NamedHandle;
+
+static int set_lock(int fd, short type, int command)
+{
+  struct flock lock = { .l_type = type, .l_whence = SEEK_SET, .l_start = 0, .l_len = 1 };
+  return fcntl(fd, command, &lock) == 0;
+}
+
+/* Holds a name for a new handle. When no live handle holds it, the object left by ended holders is removed and the
+ * caller keeps the write lock until keep_name, so that the new object is created before anyone else opens it. */
+static int hold_name(NamedHandle* handle, const char* prefix, const char* name, int (*unlinkObject)(const char*))
+{
+  struct stat status;
+  if (!make_name(handle->name, sizeof handle->name, name))
+  {
+    errno = ENAMETOOLONG;
+    return 0;
+  }
+
+  snprintf(handle->companion, sizeof handle->companion, "/dev/shm/%s%s.lock", prefix, name);
+  handle->unlinkObject = unlinkObject;
+  for (;;)
+  {
+    int fd = open(handle->companion, O_RDWR | O_CREAT | O_CLOEXEC, 0666);
+    if (fd < 0)
+    {
+      return 0;
+    }
+
+    int alone = set_lock(fd, F_WRLCK, F_OFD_SETLK);
+    while (!alone && !set_lock(fd, F_RDLCK, F_OFD_SETLKW))
+    {
+      if (errno != EINTR)
+      {
+        close(fd);
+        return 0;
+      }
+    }
+
+    alone = alone || set_lock(fd, F_WRLCK, F_OFD_SETLK);
+    /* A companion that the last closer removed meanwhile belongs to no name any more. */
+    if (fstat(fd, &status) == 0 && status.st_nlink > 0)
+    {
+      handle->lockFd = fd;
+      if (alone)
+      {
+        unlinkObject(handle->name);
+      }
+      return 1;
+    }
+
+    close(fd);
+  }
+}
+
+static void keep_name(NamedHandle* handle)
+{
+  set_lock(handle->lockFd, F_RDLCK, F_OFD_SETLK);
+}
+
+/* Lets go of the name of a closed handle; the last handle removes the object and its companion. */
+static void release_name(NamedHandle* handle)
+{
+  int error = errno;
+  if (set_lock(handle->lockFd, F_WRLCK, F_OFD_SETLK))
+  {
+    handle->unlinkObject(handle->name);
+    unlink(handle->companion);
+  }
+
+  close(handle->lockFd);
+  errno = error;
+}
+
 /* ---- shared memory ---- */
 
 typedef struct
 {
   void* address;
   int64_t size;
+  NamedHandle name;
 } SharedMemory;
 
-static SharedMemory* map_shared_memory(int fd, int64_t size, int access)
+/* Maps the opened object with its size, or with the size asked for when the object is new. */
+static int map_shared_memory(SharedMemory* memory, int fd, int64_t size, int access)
 {
   int protection = access == 2 ? PROT_READ | PROT_WRITE : PROT_READ;
   struct stat status;
-  SharedMemory* memory = NULL;
+  int mapped = 0;
 
-  if (fstat(fd, &status) == 0 && status.st_size == 0 && size > 0 && ftruncate(fd, size) == 0)
+  if (fd >= 0 && fstat(fd, &status) == 0)
   {
-    status.st_size = size;
-  }
-
-  if (status.st_size > 0)
-  {
-    void* address = mmap(NULL, (size_t)status.st_size, protection, MAP_SHARED, fd, 0);
-    if (address != MAP_FAILED && (memory = malloc(sizeof *memory)) != NULL)
+    if (status.st_size == 0 && size > 0 && ftruncate(fd, size) == 0)
     {
-      memory->address = address;
-      memory->size = status.st_size;
+      status.st_size = size;
     }
+
+    memory->size = status.st_size;
+    memory->address = memory->size > 0 ? mmap(NULL, (size_t)memory->size, protection, MAP_SHARED, fd, 0) : MAP_FAILED;
+    mapped = memory->address != MAP_FAILED;
   }
 
-  close(fd);
-  return memory;
+  if (fd >= 0)
+  {
+    close(fd);
+  }
+  return mapped;
+}
+
+static SharedMemory* open_shared_memory(const char* name, int64_t size, int access, int flags)
+{
+  SharedMemory* memory = malloc(sizeof *memory);
+  if (!memory || !hold_name(&memory->name, "", name, shm_unlink))
+  {
+    free(memory);
+    return NULL;
+  }
+
+  if (map_shared_memory(memory, shm_open(memory->name.name, flags, 0666), size, access))
+  {
+    keep_name(&memory->name);
+    return memory;
+  }
+
+  release_name(&memory->name);
+  free(memory);
+  return NULL;
 }
 
 EXPORT SharedMemory* SharedMemory_CreateOrOpen(const char* name, int64_t size, int access)
 {
-  char path[NAME_MAX + 2];
-  int fd = make_name(path, sizeof path, name) ? shm_open(path, O_RDWR | O_CREAT, 0666) : -1;
-  SharedMemory* memory = fd < 0 ? NULL : map_shared_memory(fd, size, access);
+  SharedMemory* memory = open_shared_memory(name, size, access, O_RDWR | O_CREAT);
   if (!memory)
   {
     log_error("Could not create or open the shared memory", name);
@@ -165,9 +273,7 @@ EXPORT SharedMemory* SharedMemory_CreateOrOpen(const char* name, int64_t size, i
 
 EXPORT SharedMemory* SharedMemory_OpenExisting(const char* name, int access)
 {
-  char path[NAME_MAX + 2];
-  int fd = make_name(path, sizeof path, name) ? shm_open(path, access == 2 ? O_RDWR : O_RDONLY, 0) : -1;
-  return fd < 0 ? NULL : map_shared_memory(fd, 0, access);
+  return open_shared_memory(name, 0, access, access == 2 ? O_RDWR : O_RDONLY);
 }
 
 EXPORT void* SharedMemory_GetAddress(SharedMemory* memory)
@@ -183,42 +289,63 @@ EXPORT int64_t SharedMemory_GetSize(SharedMemory* memory)
 EXPORT void SharedMemory_Delete(SharedMemory* memory)
 {
   munmap(memory->address, (size_t)memory->size);
+  release_name(&memory->name);
   free(memory);
 }
 
 /* ---- named auto-reset events and mutexes ---- */
 
-static sem_t* open_semaphore(const char* name, unsigned int initialValue)
+typedef struct
 {
-  char path[NAME_MAX + 2];
-  sem_t* semaphore = make_name(path, sizeof path, name) ? sem_open(path, O_CREAT, 0666, initialValue) : SEM_FAILED;
-  if (semaphore == SEM_FAILED)
+  sem_t* semaphore;
+  NamedHandle name;
+} NamedSemaphore;
+
+static NamedSemaphore* open_semaphore(const char* name, unsigned int initialValue)
+{
+  NamedSemaphore* handle = malloc(sizeof *handle);
+  if (handle && hold_name(&handle->name, "sem.", name, sem_unlink))
   {
-    log_error("Could not create or open the semaphore", name);
-    return NULL;
+    handle->semaphore = sem_open(handle->name.name, O_CREAT, 0666, initialValue);
+    if (handle->semaphore != SEM_FAILED)
+    {
+      keep_name(&handle->name);
+      return handle;
+    }
+
+    release_name(&handle->name);
   }
 
-  return semaphore;
+  log_error("Could not create or open the semaphore", name);
+  free(handle);
+  return NULL;
 }
 
-EXPORT sem_t* AutoResetEvent_CreateOrOpen(const char* name)
+static void close_semaphore(NamedSemaphore* handle)
+{
+  sem_close(handle->semaphore);
+  release_name(&handle->name);
+  free(handle);
+}
+
+EXPORT NamedSemaphore* AutoResetEvent_CreateOrOpen(const char* name)
 {
   return open_semaphore(name, 0);
 }
 
-EXPORT int AutoResetEvent_Set(sem_t* semaphore)
+EXPORT int AutoResetEvent_Set(NamedSemaphore* handle)
 {
   int value = 0;
-  if (sem_getvalue(semaphore, &value) != 0)
+  if (sem_getvalue(handle->semaphore, &value) != 0)
   {
     return 0;
   }
 
   /* An auto-reset event is either set or not: a second Set before a wait changes nothing. */
-  return value > 0 || sem_post(semaphore) == 0;
+  return value > 0 || sem_post(handle->semaphore) == 0;
 }
 
-EXPORT int AutoResetEvent_WaitOneWithTimeout(sem_t* semaphore, uint32_t timeoutMs)
+EXPORT int AutoResetEvent_WaitOneWithTimeout(NamedSemaphore* handle, uint32_t timeoutMs)
 {
   struct timespec deadline;
   clock_gettime(CLOCK_REALTIME, &deadline);
@@ -231,41 +358,41 @@ EXPORT int AutoResetEvent_WaitOneWithTimeout(sem_t* semaphore, uint32_t timeoutM
   }
 
   int result;
-  while ((result = sem_timedwait(semaphore, &deadline)) != 0 && errno == EINTR)
+  while ((result = sem_timedwait(handle->semaphore, &deadline)) != 0 && errno == EINTR)
   {
   }
 
   return result == 0;
 }
 
-EXPORT void AutoResetEvent_Delete(sem_t* semaphore)
+EXPORT void AutoResetEvent_Delete(NamedSemaphore* handle)
 {
-  sem_close(semaphore);
+  close_semaphore(handle);
 }
 
-EXPORT sem_t* NamedMutex_Create(const char* name)
+EXPORT NamedSemaphore* NamedMutex_Create(const char* name)
 {
   return open_semaphore(name, 1);
 }
 
-EXPORT int NamedMutex_Lock(sem_t* semaphore)
+EXPORT int NamedMutex_Lock(NamedSemaphore* handle)
 {
   int result;
-  while ((result = sem_wait(semaphore)) != 0 && errno == EINTR)
+  while ((result = sem_wait(handle->semaphore)) != 0 && errno == EINTR)
   {
   }
 
   return result == 0;
 }
 
-EXPORT int NamedMutex_Unlock(sem_t* semaphore)
+EXPORT int NamedMutex_Unlock(NamedSemaphore* handle)
 {
-  return sem_post(semaphore) == 0;
+  return sem_post(handle->semaphore) == 0;
 }
 
-EXPORT void NamedMutex_Delete(sem_t* semaphore)
+EXPORT void NamedMutex_Delete(NamedSemaphore* handle)
 {
-  sem_close(semaphore);
+  close_semaphore(handle);
 }
 
 /* ---- SimTrace ---- */

@@ -88,6 +88,44 @@ public class ProcessTests
     Assert.Equal([4, 5, 7, 8], kernel.Codes);
   }
 
+  [Fact]
+  public void Stop_AfterAFailedStartSignalsNoProcess()
+  {
+    using var kernel = new KernelMessages();
+    using var missing = SimulatorProcessFactory.Instance.CreateSmartServiceProcess(
+      Module, TestDataDirectory, "Missing", CrashBehavior.ShowSupportMessage, CreateLogFile());
+    Assert.Throws<FileNotFoundException>(() => missing.Start(Timeout, CancellationToken.None));
+
+    missing.Stop(Timeout);
+
+    Assert.Equal([7], kernel.Codes);
+  }
+
+  [Fact]
+  public void HostProcess_RestartedAfterACrashWaitsForItsOwnInit()
+  {
+    using var kernel = new KernelMessages();
+    using (var crashed = SimulatorProcessFactory.Instance.CreateHostProcess(
+      Module, BinDirectory, "SimulationCoreExample", "hang", CrashBehavior.ShowDebuggingMessage, CreateLogFile()))
+    using (var exited = new ManualResetEventSlim())
+    {
+      crashed.Exited += (_, _) => exited.Set();
+      crashed.Start(Timeout, CancellationToken.None);
+      Process.GetProcessById(crashed.ProcessId).Kill();
+      Assert.True(exited.Wait(Timeout));
+    }
+
+    // A file of the same name in another folder, whose process never sets its Init.
+    var binDirectory = TestEnvironment.CreateTempDirectory();
+    File.Copy(Path.Combine(TestDataDirectory.FullPath, "TestSmartService"), Path.Combine(binDirectory, "SimulationCoreExample"));
+    using var restarted = SimulatorProcessFactory.Instance.CreateHostProcess(
+      Module, new DirectoryAccess(binDirectory), "SimulationCoreExample", "hang", CrashBehavior.ShowDebuggingMessage, CreateLogFile());
+    var timeout = Assert.Throws<VeosCoreException>(() => restarted.Start(TimeSpan.FromMilliseconds(200), CancellationToken.None));
+    restarted.Stop(TimeSpan.FromMilliseconds(300));
+
+    Assert.Equal("message 5", timeout.Message);
+  }
+
   [Theory]
   [InlineData(CrashBehavior.ShowDebuggingMessage, 11)]
   [InlineData(CrashBehavior.ShowSupportMessage, 10)]

@@ -19,8 +19,13 @@ internal static class NativeInterop
     [DllImport("kernel32", SetLastError = true)]
     internal static extern bool CloseHandle(IntPtr handle);
 
+    /// <summary>
+    /// Sends a signal to a process; a process id of 0 (no process started) sends nothing.
+    /// </summary>
+    internal static int SendSignal(int pid, int signal) => pid == 0 ? 0 : Kill(pid, signal);
+
     [DllImport("libc", EntryPoint = "kill", SetLastError = true)]
-    internal static extern int SendSignal(int pid, int signal);
+    private static extern int Kill(int pid, int signal);
 }
 
 /// <summary>

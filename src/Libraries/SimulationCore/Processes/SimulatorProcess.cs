@@ -221,8 +221,7 @@ internal abstract class SimulatorProcess : ISimulatorProcess
             case State.NotStarted:
             case State.StartRequested:
             case State.Started:
-                // The message says "started" although this is the stop path.
-                throw new InvalidOperationException($"Cannot wait for started in {state} state.");
+                throw new InvalidOperationException($"Cannot wait for stopped in {state} state.");
             case State.Stopped:
                 // nothing to do
                 break;
