@@ -63,7 +63,7 @@ public class ConfigurationTests
     Assert.Equal((UnixFileMode)0b111_111_111, File.GetUnixFileMode(Path.Combine(directory, "sub")));
     Assert.False(SharedVeosEnvironment.FixRights(Path.Combine(directory, "missing")));
     Assert.Equal(Path.Combine(TestEnvironment.LogDirectory, "veos-app.log"), SharedVeosEnvironment.GetLogFilePath("app.log"));
-    Assert.Equal(Path.Combine(TestEnvironment.LogDirectory, "veos-app.log"), SharedVeosEnvironment.GetLogFilePath("app.log", new Version(98, 2)));
+    Assert.Equal(Path.Combine(TestEnvironment.LogDirectory, "veos-98.2.app.log"), SharedVeosEnvironment.GetLogFilePath("app.log", new Version(98, 2)));
   }
 
   [Fact]

@@ -64,7 +64,7 @@ public static class SharedVeosEnvironment
         {
             if (Directory.Exists(OverridenLogFileDirectoryPath.Value))
             {
-                return Path.Combine(OverridenLogFileDirectoryPath.Value, "veos-" + fileName);
+                return Path.Combine(OverridenLogFileDirectoryPath.Value, specificFileName);
             }
             else
             {
@@ -340,7 +340,7 @@ public static class SharedVeosEnvironment
     private static int? GetIntFromEnvironment(string environmentVariable, int? defaultPort)
     {
         var value = Environment.GetEnvironmentVariable(environmentVariable);
-        if (!string.IsNullOrWhiteSpace(value) && int.TryParse(value, out var port) && port > 0 && port < 65535)
+        if (!string.IsNullOrWhiteSpace(value) && int.TryParse(value, out var port) && port > 0 && port <= 65535)
         {
             return port;
         }
