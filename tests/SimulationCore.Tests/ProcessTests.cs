@@ -146,6 +146,22 @@ public class ProcessTests
   }
 
   [Fact]
+  public void EndStart_AfterAnExitReportsTheExitDuringStartup()
+  {
+    using var kernel = new KernelMessages();
+    using var exited = new ManualResetEventSlim();
+    using var process = SimulatorProcessFactory.Instance.CreateHostProcess(
+      Module, TestDataDirectory, "TestSmartService", "crash", CrashBehavior.ShowSupportMessage, CreateLogFile());
+    process.Exited += (_, _) => exited.Set();
+
+    process.BeginStart();
+    Assert.True(exited.Wait(Timeout));
+    var exception = Assert.Throws<VeosCoreException>(() => process.EndStart(Timeout, CancellationToken.None));
+
+    Assert.Equal("message 6", exception.Message);
+  }
+
+  [Fact]
   public void ProcessUtilities_GiveNamesAndPathsAndKillKnownServices()
   {
     Assert.Equal(Path.GetFullPath("bin/Tool"), ProcessUtilities.GetFullExecutablePath("bin/Tool"));

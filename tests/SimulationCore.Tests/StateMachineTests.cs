@@ -49,8 +49,11 @@ public class StateMachineTests
     var fsm = new StateMachine<State, Transition>(State.Locked);
     fsm.In(State.Locked)
        .On(Transition.Kick).Goto(State.Unlocked, () => throw new IOException("jammed"))
-       .GotoOnException(State.Broken, e => handled = e);
+       .GotoOnException(State.Broken, e => handled = e)
+       .On(Transition.Count).Goto(State.Unlocked, (int n) => n > 0 ? n : throw new IOException("empty"))
+       .GotoOnException(State.Locked, e => handled = e);
 
+    Assert.Equal(0, fsm.Fire<int, int>(Transition.Count, 0));
     fsm.Fire(Transition.Kick);
 
     Assert.Equal(State.Broken, fsm.CurrentState);

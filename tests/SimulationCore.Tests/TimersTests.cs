@@ -28,7 +28,8 @@ public class TimersTests
     Assert.Equal("No Time", SimulationTime.NoTime.ToString());
     Assert.True(SimulationTime.NoTime.CompareTo(SimulationTime.Zero) < 0);
     Assert.Throws<InvalidOperationException>(() => SimulationTime.NoTime.TotalNanoseconds);
-    Assert.Throws<InvalidOperationException>(() => SimulationTime.NoTime == SimulationTime.Zero);
+    Assert.False(SimulationTime.NoTime == SimulationTime.Zero);
+    Assert.True(SimulationTime.NoTime != SimulationTime.Zero);
     Assert.Throws<InvalidOperationException>(() => SimulationTime.FromNanoseconds(-1));
     Assert.Throws<ArgumentOutOfRangeException>(() => SimulationTime.FromSeconds(1e10));
     Assert.Throws<ArgumentOutOfRangeException>(() => SimulationTime.Zero - SimulationTime.FromNanoseconds(1));
@@ -41,6 +42,9 @@ public class TimersTests
     Assert.Equal(SimulationFactor.One, SimulationFactor.FromDouble(1.0000000001));
     Assert.Equal("2.5", SimulationFactor.FromDouble(2.5).ToString());
     Assert.True(SimulationFactor.FromDouble(double.PositiveInfinity).IsMaxValue);
+    Assert.False(SimulationFactor.FromDouble(0).IsMaxValue);
+    Assert.True(SimulationFactor.MaxValue.CompareTo(SimulationFactor.One) > 0);
+    Assert.Equal("Infinity", SimulationFactor.MaxValue.ToString());
     Assert.True(SimulationFactor.FromDouble(2).CompareTo(SimulationFactor.One) > 0);
     Assert.Throws<ArgumentOutOfRangeException>(() => SimulationFactor.FromDouble(-0.5));
     Assert.Throws<ArgumentOutOfRangeException>(() => SimulationFactor.FromDouble(double.NaN));

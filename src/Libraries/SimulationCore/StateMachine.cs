@@ -221,9 +221,9 @@ public sealed class StateMachine<TState, TTransition>
                                             $"but is {action.GetType().Name}.");
       }
 
-      // Here a null result is cast straight through; for a non-nullable value type TResult this
-      // cast would throw.
-      return (TResult)ExecuteAndSwitch(transitionData, action, parameter)!;
+      object? result = ExecuteAndSwitch(transitionData, action, parameter);
+      // A null result, or no action at all, gives default(TResult), as in Fire<TResult>.
+      return result != null ? (TResult)result : default!;
     }
     finally
     {

@@ -226,6 +226,7 @@ public static class ProcessUtilities
                     p.KillAndIgnoreException(moduleName);
                 }
             }
+            p.Dispose();
         }
     }
 }

@@ -71,6 +71,10 @@ internal abstract class SimulatorProcess : ISimulatorProcess
     private readonly LogFile logFile;
     private readonly string moduleName;
     private readonly Process process;
+    /// <summary>
+    /// Guards the state against the exit-event thread while a start is requested.
+    /// </summary>
+    private readonly object stateLock = new();
     private State state;
     /// <summary>
     /// Volatile because it is written on the exit-event thread and read on the thread that waits in
@@ -148,8 +152,11 @@ internal abstract class SimulatorProcess : ISimulatorProcess
         switch(state)
         {
             case State.NotStarted:
-                RequestStart();
-                state = State.StartRequested;
+                lock(stateLock)
+                {
+                    RequestStart();
+                    state = State.StartRequested;
+                }
                 break;
             case State.StartRequested:
             case State.Started:
@@ -345,9 +352,15 @@ internal abstract class SimulatorProcess : ISimulatorProcess
 
     private void OnProcessExited(object? sender, EventArgs e)
     {
-        // Written on the exit-event thread, without any synchronization with the caller's state
-        // machine.
-        state = State.Stopped;
+        // Written on the exit-event thread; a requested start is left to EndStart, which reports
+        // the exit during startup.
+        lock(stateLock)
+        {
+            if(state != State.StartRequested)
+            {
+                state = State.Stopped;
+            }
+        }
 
         // Some host processes (e. g. Application Manager) start child processes (e. g. vRTT, SCR & co.) => Reduce concurrency to avoid race condition.
         Thread.Sleep(1);

@@ -31,11 +31,10 @@ public readonly struct SimulationFactor : IEquatable<SimulationFactor>, ICompara
       throw new ArgumentOutOfRangeException(nameof(value), value, "Negative value is not allowed.");
     }
 
-    // Infinity is stored as 0, so MaxValue.Value is 0 and IsMaxValue is true for a factor of 0 as
-    // well.
+    // Infinity is stored as double.MaxValue, which ToString shows as "Infinity".
     if (double.IsInfinity(value))
     {
-      value = 0;
+      value = double.MaxValue;
     }
 
     Value = value;
@@ -77,8 +76,7 @@ public readonly struct SimulationFactor : IEquatable<SimulationFactor>, ICompara
   /// <inheritdoc/>
   public override string ToString()
   {
-    // double.MaxValue is shown as "Infinity" too, though only the value of MaxValue matches
-    // IsMaxValue.
+    // MaxValue stores infinity as double.MaxValue.
     if (double.IsPositiveInfinity(Value) || Value == double.MaxValue)
     {
       return "Infinity";
@@ -88,7 +86,9 @@ public readonly struct SimulationFactor : IEquatable<SimulationFactor>, ICompara
   }
 
   /// <inheritdoc/>
-  public override int GetHashCode() => Value.GetHashCode();
+  // Factors within the tolerance of Equals are equal, and chains of such factors span every value,
+  // so all share one hash code.
+  public override int GetHashCode() => 0;
 
   /// <summary>
   /// Type-safe version.

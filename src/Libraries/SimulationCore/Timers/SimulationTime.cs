@@ -52,7 +52,7 @@ public readonly struct SimulationTime : IEquatable<SimulationTime>, IComparable<
     [MethodImpl(MethodImplOptions.AggressiveInlining)]
     get
     {
-      // Reading NoTime through the checked accessor throws, which makes the comparison operators
+      // Reading NoTime through the checked accessor throws, which makes the ordering operators
       // throw for NoTime too.
       return totalNanoseconds >= 0 ? totalNanoseconds : throw new InvalidOperationException("Simulation time has no value.");
     }
@@ -96,7 +96,7 @@ public readonly struct SimulationTime : IEquatable<SimulationTime>, IComparable<
   /// <param name="t2">second instance.</param>
   /// <returns>true if equal, otherwise false.</returns>
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
-  public static bool operator ==(SimulationTime t1, SimulationTime t2) => t1.TotalNanoseconds == t2.TotalNanoseconds;
+  public static bool operator ==(SimulationTime t1, SimulationTime t2) => t1.Equals(t2);
 
   /// <summary>
   /// Override inequality to compare TimeSpan values.
@@ -105,7 +105,7 @@ public readonly struct SimulationTime : IEquatable<SimulationTime>, IComparable<
   /// <param name="t2">second instance.</param>
   /// <returns>true if inequal, otherwise false.</returns>
   [MethodImpl(MethodImplOptions.AggressiveInlining)]
-  public static bool operator !=(SimulationTime t1, SimulationTime t2) => t1.TotalNanoseconds != t2.TotalNanoseconds;
+  public static bool operator !=(SimulationTime t1, SimulationTime t2) => !t1.Equals(t2);
 
   /// <summary>
   /// Override less-than to compare TimeSpan values.
