@@ -50,10 +50,9 @@ public sealed class StateMachine<TState, TTransition>
   private readonly object lockStateChange;
 
   /// <summary>
-  /// Never set in the shown code, so locking is always active and every Fire call is serialized on
-  /// lockStateChange.
+  /// Never set, so locking is always active and every Fire call is serialized on lockStateChange.
   /// </summary>
-  private bool SkipLockOperation;
+  private bool skipLockOperation;
 
   /// <summary>
   /// Initializes a new instance of the <see cref="StateMachine{TState, TTransition}"/> class.
@@ -234,7 +233,7 @@ public sealed class StateMachine<TState, TTransition>
   [DebuggerHidden]
   private void EnterLock()
   {
-    if (!SkipLockOperation)
+    if (!skipLockOperation)
     {
       // Monitor is reentrant, so an action that fires another transition on the same thread does
       // not deadlock.
@@ -245,7 +244,7 @@ public sealed class StateMachine<TState, TTransition>
   [DebuggerHidden]
   private void ExitLock()
   {
-    if (!SkipLockOperation)
+    if (!skipLockOperation)
     {
       Monitor.Exit(lockStateChange);
     }
