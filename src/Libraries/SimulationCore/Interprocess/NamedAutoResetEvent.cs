@@ -98,17 +98,17 @@ namespace torneTec.Veos.Libraries.SimulationCore.Interprocess
       // example, 35 ms gives 3, so the call returns false after the fourth failed slice, about 40
       // ms. A timeout under 10 ms still waits one full slice.
       var maxSleepTimeIntervalInMillisec = 10U;
-      var elapsedTimeIntervalInMillisec = (UInt32)timeout.TotalMilliseconds;
-      var totalSleepTimeInterval = elapsedTimeIntervalInMillisec / maxSleepTimeIntervalInMillisec;
+      var timeoutInMillisec = (UInt32)timeout.TotalMilliseconds;
+      var sleepTimeSliceLimit = timeoutInMillisec / maxSleepTimeIntervalInMillisec;
 
-      var countOSleepTimeSlice = 0U;
+      var sleepTimeSliceCount = 0U;
       while (!DsVeosSimulationCore.AutoResetEvent_WaitOneWithTimeout(handle, maxSleepTimeIntervalInMillisec))
       {
         // Cancellation is checked only between slices, and it throws instead of returning false.
         token.ThrowIfCancellationRequested();
 
-        ++countOSleepTimeSlice;
-        if (countOSleepTimeSlice > totalSleepTimeInterval)
+        ++sleepTimeSliceCount;
+        if (sleepTimeSliceCount > sleepTimeSliceLimit)
         {
           return false;
         }
