@@ -48,22 +48,22 @@ public static class SimulatorExtensionHelper
       if (Directory.Exists(searchPath))
       {
         if (TryFindExtension(identifier, searchPath,
-              out string? extensionFilePath0))
+              out string? extensionFilePath))
         {
           // A match in the search path itself is reported as 64-bit.
-          return (extensionFilePath0, true);
+          return (extensionFilePath, true);
         }
 
         // Only the x86 subfolder is probed as a fallback, and only after the plain directory had
         // no match.
-        var x64ExtensionSearchPath = Path.Combine(searchPath, "x86");
-        if (Directory.Exists(x64ExtensionSearchPath))
+        var x86ExtensionSearchPath = Path.Combine(searchPath, "x86");
+        if (Directory.Exists(x86ExtensionSearchPath))
         {
-          if (TryFindExtension(identifier, x64ExtensionSearchPath,
-                out string? extensionFilePath1))
+          if (TryFindExtension(identifier, x86ExtensionSearchPath,
+                out string? x86ExtensionFilePath))
           {
             // A match in the x86 subfolder is reported as not 64-bit.
-            return (extensionFilePath1, false);
+            return (x86ExtensionFilePath, false);
           }
         }
       }
