@@ -1,4 +1,4 @@
-using Priority = torneTec.Veos.Libraries.SimulationCore.Timers.SimulationTime;
+using torneTec.Veos.Libraries.SimulationCore.Timers;
 
 namespace torneTec.Veos.Libraries.SimulationCore.SimCommands;
 
@@ -17,7 +17,7 @@ public abstract class SimCommand
     /// </summary>
     /// <param name="triggerTime">The time when the command should be triggered.</param>
     /// <param name="kind">The kind of command.</param>
-    protected SimCommand(Priority triggerTime, SimCommandKind kind)
+    protected SimCommand(SimulationTime triggerTime, SimCommandKind kind)
     {
         // The constructor rejects NoTime, so a command can never be built without a valid trigger
         // time.

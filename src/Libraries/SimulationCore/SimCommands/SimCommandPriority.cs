@@ -1,4 +1,4 @@
-using TriggerTime = torneTec.Veos.Libraries.SimulationCore.Timers.SimulationTime;
+using torneTec.Veos.Libraries.SimulationCore.Timers;
 
 namespace torneTec.Veos.Libraries.SimulationCore.SimCommands;
 
@@ -11,19 +11,19 @@ public readonly struct SimCommandPriority : IComparable<SimCommandPriority>
     /// Initializes a new instance of the <see cref="SimCommandPriority"/> structure.
     /// </summary>
     /// <param name="triggerTime">
-    /// Time (in µs) at which the command should be triggered.<br/>
-    /// Must not be <see cref="TriggerTime.NoTime"/>.
+    /// Time at which the command should be triggered.<br/>
+    /// Must not be <see cref="SimulationTime.NoTime"/>.
     /// </param>
     /// <param name="kind">Kind of the command.</param>
     /// <exception cref="ArgumentOutOfRangeException">
-    /// <paramref name="triggerTime"/> is not valid (i. e. equal to <see cref="TriggerTime.NoTime"/>).
+    /// <paramref name="triggerTime"/> is not valid (i. e. equal to <see cref="SimulationTime.NoTime"/>).
     /// </exception>
-    public SimCommandPriority(TriggerTime triggerTime, SimCommandKind kind)
+    public SimCommandPriority(SimulationTime triggerTime, SimCommandKind kind)
     {
         // NoTime is rejected here so that every queued command has a real time to sort by.
         if(triggerTime.IsNoTime)
         {
-            // TriggerTime.NoTime can only be assigned explicitly, not by hazard
+            // SimulationTime.NoTime can only be assigned explicitly, not by hazard
             throw new ArgumentOutOfRangeException(nameof(triggerTime), triggerTime, "Invalid simulation time.");
         }
         TriggerTime = triggerTime;
@@ -39,9 +39,9 @@ public readonly struct SimCommandPriority : IComparable<SimCommandPriority>
     private SimCommandKind Kind { get; }
 
     /// <summary>
-    /// Gets the time (in µs) at which the command should be triggered.
+    /// Gets the time at which the command should be triggered.
     /// </summary>
-    public TriggerTime TriggerTime { get; }
+    public SimulationTime TriggerTime { get; }
 
     /// <inheritdoc />
     public int CompareTo(SimCommandPriority other)
@@ -60,7 +60,6 @@ public readonly struct SimCommandPriority : IComparable<SimCommandPriority>
     /// <inheritdoc />
     public override string ToString()
     {
-        string result = $"TriggerTime: {TriggerTime}, Kind: {Kind}";
-        return result;
+        return $"TriggerTime: {TriggerTime}, Kind: {Kind}";
     }
 }
