@@ -116,9 +116,9 @@ public readonly struct SimulationFactor : IEquatable<SimulationFactor>, ICompara
   /// <inheritdoc/>
   public int CompareTo(object? obj)
   {
-    if (obj is SimulationFactor simulationTime)
+    if (obj is SimulationFactor simulationFactor)
     {
-      return CompareTo(simulationTime);
+      return CompareTo(simulationFactor);
     }
 
     throw new ArgumentException("Parameter is not of type SimulationFactor", nameof(obj));

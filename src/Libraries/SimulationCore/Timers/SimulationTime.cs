@@ -159,9 +159,7 @@ public readonly struct SimulationTime : IEquatable<SimulationTime>, IComparable<
       throw new ArgumentOutOfRangeException(nameof(subtrahend), "Subtrahend cannot be bigger then minuend.");
     }
 
-    long minusResult = a - b;
-
-    return new SimulationTime(minusResult);
+    return new SimulationTime(a - b);
   }
 
   /// <summary>
@@ -182,9 +180,7 @@ public readonly struct SimulationTime : IEquatable<SimulationTime>, IComparable<
       throw new ArgumentOutOfRangeException(nameof(addend2), "Simulation time exceeds maximum.");
     }
 
-    long addResult = a + b;
-
-    return new SimulationTime(addResult);
+    return new SimulationTime(a + b);
   }
 
   /// <summary>
