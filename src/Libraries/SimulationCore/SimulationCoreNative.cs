@@ -37,8 +37,8 @@ public static class SimulationCoreNative
     LogMessage logMessageProto = new();
     // The native length is narrowed to int for the span; a length above int.MaxValue throws an
     // OverflowException instead of wrapping to a wrong size.
-    var span = new ReadOnlySpan<byte>(msgData, checked((int)msgLength.ToUInt32()));
-    ((IMessage)logMessageProto).MergeFrom(span);
+    var span = new ReadOnlySpan<byte>(msgData, checked((int)msgLength));
+    logMessageProto.MergeFrom(span);
     // Each native log record is decoded as a protobuf LogMessage and forwarded to the kernel as a
     // base message.
     KernelDataForwarder.Instance.SubmitMessage(logMessageProto.ToVeosBaseMessage());
