@@ -1,3 +1,4 @@
+using System.Net;
 using System.Text.Json;
 
 namespace torneTec.Veos.Simulator.SharedDataDefinitions;
@@ -9,7 +10,7 @@ public static class SharedVeosEnvironment
     // This one is hardcoded: we do not want to allow any customization on this port.
     public static int ServicePort => 7215;
 
-    public static System.Nullable<int> OverridenSimulatorPort { get; } = GetIntFromEnvironment("VEOS_SIMULATOR_PORT", null);
+    public static int? OverridenSimulatorPort { get; } = GetIntFromEnvironment("VEOS_SIMULATOR_PORT", null);
 
     public static Lazy<string?> TornetecSharedDirectoryPath { get; } = new(GetTornetecSharedDirectoryPath);
 
@@ -317,7 +318,7 @@ public static class SharedVeosEnvironment
 
     private static readonly string FallbackDirectoryPath = Path.GetTempPath();
 
-    private const string configFileName = "config.json";
+    private const string ConfigFileName = "config.json";
 
     private static string? GetConfigFilePath(Version version, bool createDirectory)
     {
@@ -334,13 +335,13 @@ public static class SharedVeosEnvironment
             return null;
         }
 
-        return Path.Combine(configDirectoryPath, configFileName);
+        return Path.Combine(configDirectoryPath, ConfigFileName);
     }
 
     private static int? GetIntFromEnvironment(string environmentVariable, int? defaultPort)
     {
         var value = Environment.GetEnvironmentVariable(environmentVariable);
-        if (!string.IsNullOrWhiteSpace(value) && int.TryParse(value, out var port) && port > 0 && port <= 65535)
+        if (!string.IsNullOrWhiteSpace(value) && int.TryParse(value, out var port) && port > 0 && port <= IPEndPoint.MaxPort)
         {
             return port;
         }
