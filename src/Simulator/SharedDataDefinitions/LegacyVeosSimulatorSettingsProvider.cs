@@ -67,29 +67,29 @@ public static class LegacyVeosSimulatorSettingsProvider
 
         var result = new GenericVeosSimulatorSettings();
 
-        if (ReadValue(ExecutablePath, out var executablePath, ref rootElement))
+        if (ReadValue(ExecutablePath, out var executablePath, rootElement))
         {
             result.ExecutablePath = executablePath;
         }
 
-        if (ReadValue(RootDirectoryPath, out var rootDirectoryPath, ref rootElement))
+        if (ReadValue(RootDirectoryPath, out var rootDirectoryPath, rootElement))
         {
             result.RootDirectoryPath = rootDirectoryPath;
         }
 
-        if (ReadValue(RemoteAccessEnabled, out var remoteAccessEnabled, ref rootElement) &&
+        if (ReadValue(RemoteAccessEnabled, out var remoteAccessEnabled, rootElement) &&
             bool.TryParse(remoteAccessEnabled, out var isRemoteAccessEnabled))
         {
             result.IsRemoteAccessEnabled = isRemoteAccessEnabled;
         }
 
-        if (ReadValue(VeosKernelServicePort, out var simulatorPort, ref rootElement) &&
+        if (ReadValue(VeosKernelServicePort, out var simulatorPort, rootElement) &&
             int.TryParse(simulatorPort, out var port))
         {
             result.SimulatorPort = port;
         }
 
-        if (ReadValue(Version, out var versionString, ref rootElement) &&
+        if (ReadValue(Version, out var versionString, rootElement) &&
             System.Version.TryParse(versionString, out var version))
         {
             result.Version = version;
@@ -97,7 +97,7 @@ public static class LegacyVeosSimulatorSettingsProvider
 
         return result;
 
-        static bool ReadValue(string name, out string value, ref XElement rootElement)
+        static bool ReadValue(string name, out string value, XElement rootElement)
         {
             var valueString = rootElement.Element(name)?.Value;
             if (valueString is null)
