@@ -1,7 +1,5 @@
 using torneTec.Veos.Libraries.VeosCore.MessageHandling;
 
-using Severity = torneTec.Veos.Libraries.VeosCore.MessageHandling.Severity;
-
 namespace torneTec.Veos.Libraries.SimulationCore.Messages;
 
 internal abstract class SimulationCoreMessage : VeosBaseMessage

@@ -180,7 +180,7 @@ public static class ProcessUtilities
     /// Only Win32Exception and InvalidOperationException are logged and swallowed; any other
     /// exception still propagates.
     /// </summary>
-    internal static void KillAndIgnoreException(this System.Diagnostics.Process process, string moduleName)
+    internal static void KillAndIgnoreException(this Process process, string moduleName)
     {
         string processName = string.Empty;
         try
